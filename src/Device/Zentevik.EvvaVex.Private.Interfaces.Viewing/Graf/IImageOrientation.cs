@@ -1,0 +1,7 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Graf
+{
+	public interface IImageOrientation
+	{
+		void SetImageOrientation(ushort angle, bool flipped);
+	}
+}

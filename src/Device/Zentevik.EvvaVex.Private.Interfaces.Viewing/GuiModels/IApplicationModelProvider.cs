@@ -1,0 +1,7 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.GuiModels
+{
+	public interface IApplicationModelProvider
+	{
+		object Model { get; }
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Movie
+{
+	public interface IMovieNotification
+	{
+		void MovieFactorChanged(DateTime timeStamp, float newMovieFactor);
+	}
+}

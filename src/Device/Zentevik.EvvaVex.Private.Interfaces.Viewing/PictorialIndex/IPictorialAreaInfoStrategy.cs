@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using Zentevik.EvvaVex.Private.Interfaces.Utilities;
+using Zentevik.EvvaVex.Private.Interfaces.Viewing.Documents;
+
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.PictorialIndex
+{
+    [ControlledByTqt("This private class/interface will become public. Breaking changes need review by TQT.")]
+	public interface IPictorialAreaInfoStrategy
+	{
+		IList<string> GetPictorialAreaHeader(IList<IDocument> documents);
+		IList<string> GetToolTip(IList<IDocument> documents);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Documents
+{
+	public interface IRefreshable
+	{
+		void Refresh();
+	}
+}

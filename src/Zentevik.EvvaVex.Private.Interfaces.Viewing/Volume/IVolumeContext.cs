@@ -1,0 +1,11 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume
+{
+    using Zentevik.EvvaVex.Public.Interfaces.Viewing.Volume;
+
+    public interface IVolumeContext
+    {
+        IRegistrationService RegistrationService { get; set;  }
+        IRoiService RoiService { get; set; }
+        IVolumeResourceManager VolumeResourceManager { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume
+{
+    public interface IVvcObject
+    {
+        VvcId VvcId { get; }
+        
+        void LockForReading();
+        void UnlockForReading();
+    }
+}

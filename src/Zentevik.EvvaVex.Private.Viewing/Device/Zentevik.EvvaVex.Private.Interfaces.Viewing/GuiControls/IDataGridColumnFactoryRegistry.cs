@@ -1,0 +1,7 @@
+namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.GuiControls
+{
+	public interface IDataGridColumnFactoryRegistry
+	{
+		IDataGridColumnFactory this[object key] { get; set; }
+	}
+}
