@@ -4,7 +4,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume
 
     public interface IVolumeContext
     {
-        IRegistrationService RegistrationService { get; set;  }
+        IRegistrationServiceContract RegistrationService { get; set;  }
         IRoiService RoiService { get; set; }
         IVolumeResourceManager VolumeResourceManager { get; set; }
     }

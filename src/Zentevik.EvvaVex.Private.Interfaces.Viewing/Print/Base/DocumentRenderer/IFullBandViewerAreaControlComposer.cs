@@ -1,6 +1,5 @@
 namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Print.Base.DocumentRenderer
 {
-    using System.Windows.Forms;
     using Public.Interfaces.DataAccess.DataObject;
 
     /// <summary>
