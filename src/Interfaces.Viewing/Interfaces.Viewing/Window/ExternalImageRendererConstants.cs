@@ -25,7 +25,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Window
 		/// <summary>
 		/// Referes to 3 bytes per pixel RGB data.
 		/// </summary>
-		public const int colorModel3BytesRgb = 1;
+		public const int colorModel3BytesRgb = 2;
 	}
 #pragma warning restore 1591
 }
