@@ -4,7 +4,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Private.Interfaces.Viewing.Window;
 
 	/// <summary>
-	/// Job 9: constants.
+	/// Constants.
 	/// </summary>
 	public class ConstantsTests
 	{

@@ -7,7 +7,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
 
 	/// <summary>
-	/// Job 4: document change notifications.
+	/// Document change notifications.
 	/// </summary>
 	public class DocumentChangeTests
 	{

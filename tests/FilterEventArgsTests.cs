@@ -5,7 +5,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Private.Interfaces.Viewing.GuiControls;
 
 	/// <summary>
-	/// Job 2: filter event data.
+	/// Filter event data.
 	/// </summary>
 	public class FilterEventArgsTests
 	{

@@ -6,7 +6,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Public.Interfaces.Viewing.IPDC;
 
 	/// <summary>
-	/// Job 3: link event data.
+	/// Link event data.
 	/// </summary>
 	public class LinkEventArgsTests
 	{

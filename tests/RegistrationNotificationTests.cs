@@ -7,7 +7,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Public.Viewing.Foundation.Types.Geometric;
 
 	/// <summary>
-	/// Job 6: registration notification.
+	/// Registration notification.
 	/// </summary>
 	public class RegistrationNotificationTests
 	{

@@ -9,7 +9,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume;
 
 	/// <summary>
-	/// Job 7: viewer event data.
+	/// Viewer event data.
 	/// </summary>
 	public class ViewerEventDataTests
 	{

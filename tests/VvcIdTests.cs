@@ -4,7 +4,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Tests
 	using Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume;
 
 	/// <summary>
-	/// Job 5: VVC identity.
+	/// VVC identity.
 	/// </summary>
 	public class VvcIdTests
 	{
