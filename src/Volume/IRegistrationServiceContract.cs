@@ -1,5 +1,3 @@
-using Zentevik.EvvaVex.Public.Interfaces.DataAccess.DataObject;
-
 namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Volume
 {
     using System.ServiceModel;
