@@ -32,9 +32,9 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Documents
 		/// <returns>A reset argument.</returns>
 		public static DataObjectListChangedEventArgs CreateResetArgs()
 		{
-			DataObjectListChangedEventArgs retu = new DataObjectListChangedEventArgs();
-			retu.IsReset = true;
-			return retu;
+			DataObjectListChangedEventArgs resetArgs = new DataObjectListChangedEventArgs();
+			resetArgs.IsReset = true;
+			return resetArgs;
 		}
 	}
 }

@@ -40,10 +40,9 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Documents
 		/// <returns>A reset argument.</returns>
 		public static DocumentSetChangedEventArgs CreateResetArgs()
 		{
-			DocumentSetChangedEventArgs retu;
-			retu = new DocumentSetChangedEventArgs();
-			retu.IsReset = true;
-			return retu;
+			DocumentSetChangedEventArgs resetArgs = new DocumentSetChangedEventArgs();
+			resetArgs.IsReset = true;
+			return resetArgs;
 		}
 	}
 }
