@@ -15,7 +15,7 @@ namespace Zentevik.EvvaVex.Private.Interfaces.Viewing.Documents
 	public class DocumentSetChangedEventArgs : ListChangedEventArgs<IDocument, DocumentChangedEventArgs>
 	{
 		/// <summary>
-		/// Initializes a new instance of the Interfaces.Utilities.Collections.Generic.DocumentSetChangedEventArgs class.
+		/// Initializes a new instance of the <see cref="DocumentSetChangedEventArgs"/> class.
 		/// </summary>
 		/// <param name="added">Information that is added to collection of documents.</param>
 		/// <param name="removed">Information that is removed to collection of documents.</param>
